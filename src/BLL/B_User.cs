@@ -1,3 +1,4 @@
+using System;
 using MySqlConnector;
 using UserAuthority.Common;
 using UserAuthority.Model;
@@ -82,7 +83,7 @@ namespace UserAuthority.BLL
             using (MySqlCommand cmd = new MySqlCommand(pSql, conn))
             {
                 cmd.Parameters.Add(pParam);
-                return System.Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
             }
         }
 

@@ -13,7 +13,7 @@ namespace UserAuthority.Tests
         [Fact]
         public void AddGroup_SavesGroup_AndRaisesAddComplete()
         {
-            Ui.Sql("delete from sys_usergroup where GroupNo='T_ADD'");
+            Ui.Sql("delete from sys_usergroup where GroupNo=@p0", "T_ADD");
             using (frm_UserAGroup frm = new frm_UserAGroup())
             {
                 frm.AddComplete += lstComplete.Add;
@@ -23,13 +23,13 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "新增成功" }, Ui.PressOK(frm));
             }
             Assert.Equal(new[] { "T_ADD" }, lstComplete);
-            Assert.Equal("测试角色|备注|1", Ui.Sql("select concat_ws('|', GroupNameText, Notes, IsValid) from sys_usergroup where GroupNo='T_ADD'"));
+            Assert.Equal("测试角色|备注|1", Ui.Sql("select concat_ws('|', GroupNameText, Notes, IsValid) from sys_usergroup where GroupNo=@p0", "T_ADD"));
         }
 
         [Fact]
         public void AddGroup_EmptyGroupNoOrGroupNameText_SavesNothing()
         {
-            Ui.Sql("delete from sys_usergroup where GroupNo in ('', 'T_EMPTY')");
+            Ui.Sql("delete from sys_usergroup where GroupNo in (@p0, @p1)", "", "T_EMPTY");
             using (frm_UserAGroup frm = new frm_UserAGroup())
             {
                 frm.AddComplete += lstComplete.Add;
@@ -41,14 +41,14 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "请输入角色名称" }, Ui.PressOK(frm));
             }
             Assert.Empty(lstComplete);
-            Assert.Equal(0L, Ui.Sql("select count(*) from sys_usergroup where GroupNo in ('', 'T_EMPTY')"));
+            Assert.Equal(0L, Ui.Sql("select count(*) from sys_usergroup where GroupNo in (@p0, @p1)", "", "T_EMPTY"));
         }
 
         [Fact]
         public void AddGroup_ExistingGroupNo_IsRefused()
         {
-            Ui.Sql("delete from sys_usergroup where GroupNo='T_DUP'");
-            Ui.Sql("insert into sys_usergroup(GroupNo, GroupNameText) values('T_DUP', '原角色')");
+            Ui.Sql("delete from sys_usergroup where GroupNo=@p0", "T_DUP");
+            Ui.Sql("insert into sys_usergroup(GroupNo, GroupNameText) values(@p0, @p1)", "T_DUP", "原角色");
             using (frm_UserAGroup frm = new frm_UserAGroup())
             {
                 frm.AddComplete += lstComplete.Add;
@@ -57,14 +57,14 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "该角色编号已存在，请重新输入" }, Ui.PressOK(frm));
             }
             Assert.Empty(lstComplete);
-            Assert.Equal("原角色", Ui.Sql("select GroupNameText from sys_usergroup where GroupNo='T_DUP'"));
+            Assert.Equal("原角色", Ui.Sql("select GroupNameText from sys_usergroup where GroupNo=@p0", "T_DUP"));
         }
 
         [Fact]
         public void EditGroup_ShowsModel_AndSavesChange()
         {
-            Ui.Sql("delete from sys_usergroup where GroupNo='T_EDIT'");
-            Ui.Sql("insert into sys_usergroup(GroupNo, GroupName, GroupNameText, Notes, IsValid) values('T_EDIT', 'edit', '原角色', '原备注', 1)");
+            Ui.Sql("delete from sys_usergroup where GroupNo=@p0", "T_EDIT");
+            Ui.Sql("insert into sys_usergroup(GroupNo, GroupName, GroupNameText, Notes, IsValid) values(@p0, @p1, @p2, @p3, 1)", "T_EDIT", "edit", "原角色", "原备注");
             using (frm_UserAGroup frm = new frm_UserAGroup(new UserGroupModel { GroupNo = "T_EDIT", GroupName = "edit", GroupNameText = "原角色", Notes = "原备注", IsValid = 1 }))
             {
                 frm.AddComplete += lstComplete.Add;
@@ -77,13 +77,13 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "编辑成功" }, Ui.PressOK(frm));
             }
             Assert.Equal(new[] { "T_EDIT" }, lstComplete);
-            Assert.Equal("edit|新角色|原备注|0", Ui.Sql("select concat_ws('|', GroupName, GroupNameText, Notes, IsValid) from sys_usergroup where GroupNo='T_EDIT'"));
+            Assert.Equal("edit|新角色|原备注|0", Ui.Sql("select concat_ws('|', GroupName, GroupNameText, Notes, IsValid) from sys_usergroup where GroupNo=@p0", "T_EDIT"));
         }
 
         [Fact]
         public void LanguageRow_ReplacesFallbackText()
         {
-            Ui.Sql("replace into sys_language(ControlName, ControlText) values('W0647', 'Edit role')");
+            Ui.Sql("replace into sys_language(ControlName, ControlText) values(@p0, @p1)", "W0647", "Edit role");
             try
             {
                 using (frm_UserAGroup frm = new frm_UserAGroup(new UserGroupModel { GroupNo = "T_LANG" }))
@@ -94,7 +94,7 @@ namespace UserAuthority.Tests
             }
             finally
             {
-                Ui.Sql("delete from sys_language where ControlName='W0647'");
+                Ui.Sql("delete from sys_language where ControlName=@p0", "W0647");
             }
         }
     }

@@ -15,13 +15,13 @@ namespace UserAuthority.Tests
         static string InsertUser(string pUserName)
         {
             Ui.Sql("delete from sys_user where UserName=@p0", pUserName);
-            return Ui.Sql("insert into sys_user(UserName, UserNickName, Password, CardNo) values(@p0, '原名', 'e10adc3949ba59abbe56e057f20f883e', 'C1'); select last_insert_id()", pUserName).ToString();
+            return Ui.Sql("insert into sys_user(UserName, UserNickName, Password, CardNo) values(@p0, @p1, @p2, @p3); select last_insert_id()", pUserName, "原名", "e10adc3949ba59abbe56e057f20f883e", "C1").ToString();
         }
 
         [Fact]
         public void AddUser_StoresMd5Password_AndRaisesEventCommon()
         {
-            Ui.Sql("delete from sys_user where UserName='t_add'");
+            Ui.Sql("delete from sys_user where UserName=@p0", "t_add");
             using (frm_UserAUser frm = new frm_UserAUser())
             {
                 frm.EventCommon += lstEvent.AddRange;
@@ -32,13 +32,13 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "新增成功" }, Ui.PressOK(frm));
             }
             Assert.Equal(new[] { "t_add" }, lstEvent);
-            Assert.Equal("e10adc3949ba59abbe56e057f20f883e|张三|C001|1", Ui.Sql("select concat_ws('|', Password, UserNickName, CardNo, IsValid) from sys_user where UserName='t_add'"));
+            Assert.Equal("e10adc3949ba59abbe56e057f20f883e|张三|C001|1", Ui.Sql("select concat_ws('|', Password, UserNickName, CardNo, IsValid) from sys_user where UserName=@p0", "t_add"));
         }
 
         [Fact]
         public void AddUser_EmptyUserNameOrPassword_SavesNothing()
         {
-            Ui.Sql("delete from sys_user where UserName in ('', 't_empty')");
+            Ui.Sql("delete from sys_user where UserName in (@p0, @p1)", "", "t_empty");
             using (frm_UserAUser frm = new frm_UserAUser())
             {
                 frm.EventCommon += lstEvent.AddRange;
@@ -49,7 +49,7 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "请输入密码" }, Ui.PressOK(frm));
             }
             Assert.Empty(lstEvent);
-            Assert.Equal(0L, Ui.Sql("select count(*) from sys_user where UserName in ('', 't_empty')"));
+            Assert.Equal(0L, Ui.Sql("select count(*) from sys_user where UserName in (@p0, @p1)", "", "t_empty"));
         }
 
         [Fact]
@@ -64,7 +64,7 @@ namespace UserAuthority.Tests
                 Assert.Equal(new[] { "登录账号【t_dup】已存在，请重新输入" }, Ui.PressOK(frm));
             }
             Assert.Empty(lstEvent);
-            Assert.Equal(1L, Ui.Sql("select count(*) from sys_user where UserName='t_dup'"));
+            Assert.Equal(1L, Ui.Sql("select count(*) from sys_user where UserName=@p0", "t_dup"));
         }
 
         [Fact]
